@@ -2,7 +2,7 @@ internal sealed class _SmallBasicProgram
 {
     private static Microsoft.SmallBasic.Library.Primitive name;
     private static Microsoft.SmallBasic.Library.Primitive timer;
-    internal static void _Main()
+    internal static void Main()
     {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         Microsoft.SmallBasic.Library.TextWindow.Write((Microsoft.SmallBasic.Library.Primitive)"What is your name: ");
